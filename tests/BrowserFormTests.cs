@@ -128,6 +128,8 @@ namespace Garvitix.Tests
                 Get<ComboBox>(browser, "comboBox1").SelectedItem = "Other";
 
                 Assert.Equal("https://other.example/", Page(browser).ToString());
+                Click(browser, "picB_forward");
+                Assert.Equal(Home, Page(browser).ToString());
             }
         }
 

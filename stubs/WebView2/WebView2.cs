@@ -81,9 +81,12 @@ namespace Microsoft.Web.WebView2.WinForms
             get { return current < 0 ? null : history[current]; }
             set
             {
-                history.RemoveRange(current + 1, history.Count - current - 1);
-                history.Add(value);
-                current++;
+                if (!Equals(value, Source))
+                {
+                    history.RemoveRange(current + 1, history.Count - current - 1);
+                    history.Add(value);
+                    current++;
+                }
                 Invalidate();
             }
         }
