@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,6 +28,11 @@ namespace Garvitix.Tests
                 Assert.Equal(12, texts.Length);
                 Assert.DoesNotContain("", texts);
                 Assert.Equal(texts.Length, texts.Distinct().Count());
+                foreach (string text in texts)
+                {
+                    int[] numbers = Regex.Matches(text, @"(?m)^(\d+) ?- ").Cast<Match>().Select(step => int.Parse(step.Groups[1].Value)).ToArray();
+                    Assert.Equal(Enumerable.Range(1, numbers.Length), numbers);
+                }
             }
         }
 

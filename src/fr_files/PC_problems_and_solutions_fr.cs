@@ -26,6 +26,7 @@ namespace Garvitix.fr_files
             // can be open from here at a time.
             Advices_resolving_problems_fr form = new Advices_resolving_problems_fr();
             form.ShowDialog();
+            form.Dispose();
 
         }
 

@@ -23,6 +23,7 @@ namespace Garvitix.ja_files
         {
             Advices_resolving_problems_ja problems_ = new Advices_resolving_problems_ja();
             problems_.ShowDialog();
+            problems_.Dispose();
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)

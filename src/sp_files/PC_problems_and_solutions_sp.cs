@@ -30,6 +30,7 @@ namespace Garvitix.sp_files
         {
             Advices_resolving_problems_sp Alpr = new Advices_resolving_problems_sp();
             Alpr.ShowDialog();
+            Alpr.Dispose();
         }
 
         /// <summary>

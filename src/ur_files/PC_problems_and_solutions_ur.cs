@@ -32,6 +32,7 @@ public class PC_problems_and_solutions_ur : System.Windows.Forms.Form
         // window closes, and only one advice window can be open from here at a time.
         Advices_resolving_problems_ur form = new Advices_resolving_problems_ur();
         form.ShowDialog();
+        form.Dispose();
     }
 
     /// <summary>
@@ -90,7 +91,8 @@ public class PC_problems_and_solutions_ur : System.Windows.Forms.Form
         {
             richTextBox1.Text = "1 - آپ نے حال ہی میں انسٹال کردہ ڈیوائس ڈرائیورز کو اپ ڈیٹ کریں — یا تو ڈیوائس مینیجر، مینوفیکچرر کی ویب سائٹ، یا ونڈوز اپ ڈیٹ کے ذریعے۔\r\n\n" +
                 "2 - RAM کے مسائل کو چیک کرنے کے لیے، ونڈوز کی کو دبائیں اور \"Windows Memory Diagnostic\" ٹائپ کریں۔\r\n\n" +
-                "3 - آپریٹنگ سسٹم کرپٹ ہے۔ جوابات۔\r\n\n" +
+                "3 - آپریٹنگ سسٹم کرپٹ ہے۔\r\n\n" +
+                "4 - کوئی ایپلی کیشن ایرر دیتی ہے اور ونڈوز نہیں جانتی کہ اس کا کیا جواب دے۔\r\n\n" +
                 "5 - نیلی اسکرین پر دکھائے گئے ایرر کوڈ کو نوٹ کریں، پھر کوڈ کو سرچ انجن میں داخل کرکے مسئلہ اور اس کے حل کے لیے آن لائن تلاش کریں۔";
         }
         else if (comboBox1.SelectedIndex == 6)
