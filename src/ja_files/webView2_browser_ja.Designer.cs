@@ -55,7 +55,7 @@ namespace Garvitix.ja_files
 
         private void webView2_browser_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.webView2_1.CoreWebView2.Profile.ClearBrowsingDataAsync();
+            this.webView2_1.CoreWebView2?.Profile.ClearBrowsingDataAsync();
         }
 
         private void picB_favorate_Click(object sender, EventArgs e)

@@ -64,7 +64,7 @@ namespace Garvitix.sp_files
 
         private void webView2_browser_FormClosing(object sender, FormClosingEventArgs e)
         {
-            webView2_1.CoreWebView2.Profile.ClearBrowsingDataAsync();
+            webView2_1.CoreWebView2?.Profile.ClearBrowsingDataAsync();
         }
 
         private void picB_favorate_Click(object sender, EventArgs e)
