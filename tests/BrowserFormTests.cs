@@ -75,7 +75,6 @@ namespace Garvitix.Tests
             }
         }
 
-        /// <summary>picB_forward carries the "back" tooltip and runs picB_back_Click; picB_back the reverse.</summary>
         [Theory]
         [MemberData(nameof(Browsers))]
         public void BackThenForward(string name)
@@ -84,9 +83,9 @@ namespace Garvitix.Tests
             {
                 Type(browser, "https://typed.example/");
 
-                Click(browser, "picB_forward");
-                Assert.Equal(Home, Page(browser).ToString());
                 Click(browser, "picB_back");
+                Assert.Equal(Home, Page(browser).ToString());
+                Click(browser, "picB_forward");
                 Assert.Equal("https://typed.example/", Page(browser).ToString());
             }
         }
@@ -128,7 +127,7 @@ namespace Garvitix.Tests
                 Get<ComboBox>(browser, "comboBox1").SelectedItem = "Other";
 
                 Assert.Equal("https://other.example/", Page(browser).ToString());
-                Click(browser, "picB_forward");
+                Click(browser, "picB_back");
                 Assert.Equal(Home, Page(browser).ToString());
             }
         }

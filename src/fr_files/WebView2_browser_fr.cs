@@ -184,8 +184,8 @@ namespace Garvitix.fr_files
             this.picB_Clipboard = new System.Windows.Forms.PictureBox();
             this.picB_delete_webPage = new System.Windows.Forms.PictureBox();
             this.picB_favorate = new System.Windows.Forms.PictureBox();
-            this.picB_forward = new System.Windows.Forms.PictureBox();
             this.picB_back = new System.Windows.Forms.PictureBox();
+            this.picB_forward = new System.Windows.Forms.PictureBox();
             this.picB_home = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.webView2_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_refresh)).BeginInit();
@@ -193,8 +193,8 @@ namespace Garvitix.fr_files
             ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picB_forward)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_forward)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_home)).BeginInit();
             this.SuspendLayout();
             // 
@@ -302,31 +302,31 @@ namespace Garvitix.fr_files
             this.toolTip1.SetToolTip(this.picB_favorate, "Add as favorete webpage");
             this.picB_favorate.Click += new System.EventHandler(this.picB_favorate_Click);
             // 
-            // picB_forward
-            // 
-            this.picB_forward.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.picB_forward.Image = global::Garvitix.Properties.Resources.icon_icons__8_;
-            this.picB_forward.Location = new System.Drawing.Point(393, 6);
-            this.picB_forward.Name = "picB_forward";
-            this.picB_forward.Size = new System.Drawing.Size(52, 20);
-            this.picB_forward.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.picB_forward.TabIndex = 28;
-            this.picB_forward.TabStop = false;
-            this.toolTip1.SetToolTip(this.picB_forward, "Back");
-            this.picB_forward.Click += new System.EventHandler(this.picB_back_Click);
-            // 
             // picB_back
             // 
             this.picB_back.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.picB_back.Image = global::Garvitix.Properties.Resources.icon_icons__2_;
-            this.picB_back.Location = new System.Drawing.Point(528, 6);
+            this.picB_back.Image = global::Garvitix.Properties.Resources.icon_icons__8_;
+            this.picB_back.Location = new System.Drawing.Point(393, 6);
             this.picB_back.Name = "picB_back";
             this.picB_back.Size = new System.Drawing.Size(52, 20);
             this.picB_back.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.picB_back.TabIndex = 27;
+            this.picB_back.TabIndex = 28;
             this.picB_back.TabStop = false;
-            this.toolTip1.SetToolTip(this.picB_back, "Forward");
-            this.picB_back.Click += new System.EventHandler(this.picB_forward_Click);
+            this.toolTip1.SetToolTip(this.picB_back, "Back");
+            this.picB_back.Click += new System.EventHandler(this.picB_back_Click);
+            // 
+            // picB_forward
+            // 
+            this.picB_forward.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.picB_forward.Image = global::Garvitix.Properties.Resources.icon_icons__2_;
+            this.picB_forward.Location = new System.Drawing.Point(528, 6);
+            this.picB_forward.Name = "picB_forward";
+            this.picB_forward.Size = new System.Drawing.Size(52, 20);
+            this.picB_forward.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picB_forward.TabIndex = 27;
+            this.picB_forward.TabStop = false;
+            this.toolTip1.SetToolTip(this.picB_forward, "Forward");
+            this.picB_forward.Click += new System.EventHandler(this.picB_forward_Click);
             // 
             // picB_home
             // 
@@ -354,8 +354,8 @@ namespace Garvitix.fr_files
             this.Controls.Add(this.picB_Clipboard);
             this.Controls.Add(this.picB_delete_webPage);
             this.Controls.Add(this.picB_favorate);
-            this.Controls.Add(this.picB_forward);
             this.Controls.Add(this.picB_back);
+            this.Controls.Add(this.picB_forward);
             this.Controls.Add(this.picB_home);
             this.Font = new System.Drawing.Font("Times New Roman", 12F);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -369,8 +369,8 @@ namespace Garvitix.fr_files
             ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picB_forward)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_forward)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_home)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -389,8 +389,8 @@ namespace Garvitix.fr_files
         private PictureBox picB_Clipboard;
         private PictureBox picB_delete_webPage;
         private PictureBox picB_favorate;
-        private PictureBox picB_forward;
         private PictureBox picB_back;
+        private PictureBox picB_forward;
         private PictureBox picB_home;
     }
 }
