@@ -104,15 +104,13 @@ namespace Garvitix.Tests
         }
 
         [Theory]
-        [InlineData("fr_files.WebView2_browser_fr", "picB_Clipboard")]
-        [InlineData("ja_files.webView2_browser_ja", "pictureBox1")]
-        [InlineData("sp_files.webView2_browser_sp", "pictureBox1")]
-        public void CopyLinkPutsTheAddressOnTheClipboard(string name, string copy)
+        [MemberData(nameof(Browsers))]
+        public void CopyLinkPutsTheAddressOnTheClipboard(string name)
         {
             using (Form browser = Open(name))
             {
                 Type(browser, "https://typed.example/" + name);
-                Click(browser, copy);
+                Click(browser, "picB_Clipboard");
 
                 Assert.Equal("https://typed.example/" + name, Clipboard.GetText());
             }

@@ -16,7 +16,7 @@ namespace Garvitix.ja_files
         private PictureBox picB_refresh;
         private PictureBox pic_play_url;
         private TextBox txtB_url;
-        private PictureBox pictureBox1;
+        private PictureBox picB_Clipboard;
         private PictureBox picB_delete_webPage;
         private PictureBox picB_favorate;
         private PictureBox picB_back;
@@ -82,7 +82,7 @@ namespace Garvitix.ja_files
             delete_favorate_webpage_ja1.ShowDialog();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void picB_Clipboard_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(this.webView2_1.Source.ToString());
         }
@@ -126,7 +126,7 @@ namespace Garvitix.ja_files
             this.txtB_url = new System.Windows.Forms.TextBox();
             this.picB_refresh = new System.Windows.Forms.PictureBox();
             this.pic_play_url = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.picB_Clipboard = new System.Windows.Forms.PictureBox();
             this.picB_delete_webPage = new System.Windows.Forms.PictureBox();
             this.picB_favorate = new System.Windows.Forms.PictureBox();
             this.picB_back = new System.Windows.Forms.PictureBox();
@@ -135,7 +135,7 @@ namespace Garvitix.ja_files
             ((System.ComponentModel.ISupportInitialize)(this.webView2_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_refresh)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_play_url)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).BeginInit();
@@ -208,18 +208,18 @@ namespace Garvitix.ja_files
             this.toolTip1.SetToolTip(this.pic_play_url, "走る");
             this.pic_play_url.Click += new System.EventHandler(this.pic_play_url_Click);
             // 
-            // pictureBox1
+            // picB_Clipboard
             // 
-            this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top)));
-            this.pictureBox1.Image = global::Garvitix.Properties.Resources.com_93620;
-            this.pictureBox1.Location = new System.Drawing.Point(952, 4);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(45, 20);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 32;
-            this.pictureBox1.TabStop = false;
-            this.toolTip1.SetToolTip(this.pictureBox1, "ウェブページのリンクをコピー");
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.picB_Clipboard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top)));
+            this.picB_Clipboard.Image = global::Garvitix.Properties.Resources.com_93620;
+            this.picB_Clipboard.Location = new System.Drawing.Point(952, 4);
+            this.picB_Clipboard.Name = "picB_Clipboard";
+            this.picB_Clipboard.Size = new System.Drawing.Size(45, 20);
+            this.picB_Clipboard.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picB_Clipboard.TabIndex = 32;
+            this.picB_Clipboard.TabStop = false;
+            this.toolTip1.SetToolTip(this.picB_Clipboard, "ウェブページのリンクをコピー");
+            this.picB_Clipboard.Click += new System.EventHandler(this.picB_Clipboard_Click);
             // 
             // picB_delete_webPage
             // 
@@ -296,7 +296,7 @@ namespace Garvitix.ja_files
             this.Controls.Add(this.picB_refresh);
             this.Controls.Add(this.pic_play_url);
             this.Controls.Add(this.txtB_url);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.picB_Clipboard);
             this.Controls.Add(this.picB_delete_webPage);
             this.Controls.Add(this.picB_favorate);
             this.Controls.Add(this.picB_back);
@@ -311,7 +311,7 @@ namespace Garvitix.ja_files
             ((System.ComponentModel.ISupportInitialize)(this.webView2_1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_refresh)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_play_url)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).EndInit();

@@ -19,7 +19,7 @@ namespace Garvitix.sp_files
         private System.Windows.Forms.PictureBox picB_refresh;
         private System.Windows.Forms.PictureBox pic_play_url;
         private System.Windows.Forms.TextBox txtB_url;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox picB_Clipboard;
         private System.Windows.Forms.PictureBox picB_delete_webPage;
         private System.Windows.Forms.PictureBox picB_favorate;
         private System.Windows.Forms.PictureBox picB_back;
@@ -98,7 +98,7 @@ namespace Garvitix.sp_files
             DFW.ShowDialog();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void picB_Clipboard_Click(object sender, EventArgs e)
         {
             // Copies the address currently loaded in the view, not the text in txtB_url.
             Clipboard.SetText(webView2_1.Source.ToString());
@@ -150,7 +150,7 @@ namespace Garvitix.sp_files
             this.picB_refresh = new System.Windows.Forms.PictureBox();
             this.pic_play_url = new System.Windows.Forms.PictureBox();
             this.txtB_url = new System.Windows.Forms.TextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.picB_Clipboard = new System.Windows.Forms.PictureBox();
             this.picB_delete_webPage = new System.Windows.Forms.PictureBox();
             this.picB_favorate = new System.Windows.Forms.PictureBox();
             this.picB_back = new System.Windows.Forms.PictureBox();
@@ -159,7 +159,7 @@ namespace Garvitix.sp_files
             ((System.ComponentModel.ISupportInitialize)(this.webView2_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_refresh)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_play_url)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).BeginInit();
@@ -232,18 +232,18 @@ namespace Garvitix.sp_files
             this.txtB_url.TabIndex = 33;
             this.toolTip1.SetToolTip(this.txtB_url, "Paste the web page address.");
             // 
-            // pictureBox1
+            // picB_Clipboard
             // 
-            this.pictureBox1.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.pictureBox1.Image = global::Garvitix.Properties.Resources.com_93620;
-            this.pictureBox1.Location = new System.Drawing.Point(952, 4);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(45, 20);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 32;
-            this.pictureBox1.TabStop = false;
-            this.toolTip1.SetToolTip(this.pictureBox1, "Copiar enlace de la página web");
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.picB_Clipboard.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.picB_Clipboard.Image = global::Garvitix.Properties.Resources.com_93620;
+            this.picB_Clipboard.Location = new System.Drawing.Point(952, 4);
+            this.picB_Clipboard.Name = "picB_Clipboard";
+            this.picB_Clipboard.Size = new System.Drawing.Size(45, 20);
+            this.picB_Clipboard.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picB_Clipboard.TabIndex = 32;
+            this.picB_Clipboard.TabStop = false;
+            this.toolTip1.SetToolTip(this.picB_Clipboard, "Copiar enlace de la página web");
+            this.picB_Clipboard.Click += new System.EventHandler(this.picB_Clipboard_Click);
             // 
             // picB_delete_webPage
             // 
@@ -320,7 +320,7 @@ namespace Garvitix.sp_files
             this.Controls.Add(this.picB_refresh);
             this.Controls.Add(this.pic_play_url);
             this.Controls.Add(this.txtB_url);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.picB_Clipboard);
             this.Controls.Add(this.picB_delete_webPage);
             this.Controls.Add(this.picB_favorate);
             this.Controls.Add(this.picB_back);
@@ -335,7 +335,7 @@ namespace Garvitix.sp_files
             ((System.ComponentModel.ISupportInitialize)(this.webView2_1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_refresh)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_play_url)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picB_Clipboard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_delete_webPage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_favorate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picB_back)).EndInit();
