@@ -21,9 +21,9 @@ namespace Garvitix.ja_files
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Advices_resolving_problems_ja problems_ = new Advices_resolving_problems_ja();
-            problems_.ShowDialog();
-            problems_.Dispose();
+            Advices_resolving_problems_ja form = new Advices_resolving_problems_ja();
+            form.ShowDialog();
+            form.Dispose();
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
