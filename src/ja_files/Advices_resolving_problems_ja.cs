@@ -37,7 +37,7 @@ namespace Garvitix.ja_files
             this.richTextBox1.Text = "1 - コンピュータを再起動してください。一時的な問題の多くは再起動で解消します。\r\n\n2 - 表示されたエラーメッセージを正確に書き留め、検索エンジンで検索してください。\r\n\n3 - 問題が起きる直前に行った変更（新しいプログラム、更新プログラム、ドライバー）を元に戻してください。アンインストールするか、システムの復元を使用します。\r\n\n4 - Windows Updateを使用して、Windowsとデバイスドライバーを最新の状態に保ってください。\r\n\n5 - 外付けドライブやオンラインサービスに、データを定期的にバックアップしてください。";
             base.AutoScaleDimensions = new SizeF(9f, 19f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2d9, 0x163);
+            base.ClientSize = new Size(729, 355);
             base.Controls.Add(this.richTextBox1);
             base.Font = new Font("Times New Roman", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
